@@ -179,7 +179,7 @@ public class BattleUI : MonoBehaviour
         AdvanceSpeedNeed = G_AdvanceSpeed.transform.Find("HunIcon").Find("NeedHunNum").GetComponent<Text>();
 
         HadEMW = false;
-        if (Assets.GameData.SystemConfig.NowPlatform == Platfrom.Android)
+        if (Assets.GameData.SystemConfig.NowPlatform == Assets.GameData.PLATFORM.PHONE)
         {
             G_BornSprite_0.gameObject.SetActive(true);
             G_AdvanceSprite_0.gameObject.SetActive(true);
@@ -192,18 +192,18 @@ public class BattleUI : MonoBehaviour
             G_AdvanceAtt.gameObject.SetActive(true);
             G_AdvanceSpeed.gameObject.SetActive(true);
             EMWObj.transform.Find("HunIcon").gameObject.SetActive(false);
-
-            // The index order here is the navigation order: Up and Down step through these eight
-            // slots. The wave-emitter buttons are not included, so keys cannot reach them.
-            arrButton[0] = G_BornSprite_0;
-            arrButton[1] = G_AdvanceSprite_0;
-            arrButton[2] = G_BornSprite_1;
-            arrButton[3] = G_AdvanceSprite_1;
-            arrButton[4] = G_BornSprite_2;
-            arrButton[5] = G_AdvanceSprite_2;
-            arrButton[6] = G_AdvanceAtt;
-            arrButton[7] = G_AdvanceSpeed;
         }
+
+        // The index order here is the navigation order: Up and Down step through these eight
+        // slots. The wave-emitter buttons are not included, so keys cannot reach them.
+        arrButton[0] = G_BornSprite_0;
+        arrButton[1] = G_AdvanceSprite_0;
+        arrButton[2] = G_BornSprite_1;
+        arrButton[3] = G_AdvanceSprite_1;
+        arrButton[4] = G_BornSprite_2;
+        arrButton[5] = G_AdvanceSprite_2;
+        arrButton[6] = G_AdvanceAtt;
+        arrButton[7] = G_AdvanceSpeed;
     }
 
     void Start()
@@ -260,8 +260,6 @@ public class BattleUI : MonoBehaviour
             if (Input.GetKeyDown(KeyCode.DownArrow))
             {
                 // The upper bound comes from the array length (8), so rowButton stays within 0..7.
-                // arrButton is only filled on Android, so elsewhere its entries can be null when
-                // SetBtnState walks them.
                 if (rowButton < arrButton.GetLength(0) - 1)
                 {
                     rowButton++;

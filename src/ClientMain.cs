@@ -16,7 +16,7 @@ public class ClientMain : MonoBehaviour {
     //是否可以显示广告
     public static int CanShowAdvertisement;
     //定义 运行环境类型
-    public static EnvironmentType environmentType = EnvironmentType.BigBedRoom;
+    public static EnvironmentType environmentType = EnvironmentType.Local;
 
     //定义客户端网络通讯端口。面向客户端
     static Socket client = null;
@@ -34,7 +34,7 @@ public class ClientMain : MonoBehaviour {
         IPAddress ip = null;
         // The server address depends on the static environmentType; unknown values fall through to
         // the last address.
-        if (environmentType == EnvironmentType.BigBedRoom)
+        if (environmentType == EnvironmentType.Local)
         {
             ip = IPAddress.Parse("127.0.0.1");
         }else if (environmentType == EnvironmentType.SmallBedRoom)

@@ -17,9 +17,8 @@ public class LogoShow : MonoBehaviour {
         }
         else
         {
-            // The in-memory step begins at 1 while the saved value is written as 0, so the next
-            // launch reads 0.
-            GlobeDate.g_GameStep = 1;
+            // A new game starts at step 0, as it is saved.
+            GlobeDate.g_GameStep = 0;
             PlayerPrefs.SetInt("GameStep", 0);
         }
     }

@@ -11,7 +11,7 @@ public class ResourcesDown : MonoBehaviour
     // Use this for initialization
     void Start()
     {
-        if(ClientMain.environmentType == EnvironmentType.AliYun)
+        if(ClientMain.environmentType == EnvironmentType.Local)
         {
             StartCoroutine(DownloadAndSave("http://localhost/", "res.assetbundle"));
         }
