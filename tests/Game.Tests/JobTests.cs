@@ -323,7 +323,7 @@ public class JobTests
         MonsterMove m = Monster("Monster_2", new Vector3(0, 0, 60)).GetComponent<MonsterMove>();
         g.Frames(2);
         m.attValue = 1000;
-        m.transform.position = new Vector3(0, 0, 12);
+        m.transform.position = new Vector3(0, 0, 6);
         g.Frames(3);
         Assert.Equal("0/1000", Text(UI + "/HpTxt"));
         Assert.Equal(MainLogic.E_BattleState.PauseBattle, MainLogic.g_BattleState);

@@ -36,7 +36,7 @@ public class ServerTests
             GameObject m = Monster("Monster_2", new Vector3(0, 0, 60));
             g.Frames(2);
             m.GetComponent<MonsterMove>().attValue = 1000;
-            m.transform.position = new Vector3(0, 0, 12);
+            m.transform.position = new Vector3(0, 0, 6);
             g.Do("wait 0.1", "click BtnSure", "wait 0.1");
             Assert.True(Shown("Advertising(Clone)/AdvertisingContent/AdvertisingResources(Clone)"));
 

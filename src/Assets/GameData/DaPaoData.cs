@@ -16,10 +16,10 @@ namespace Assets.GameData
         /// </summary>
         public static float[,] DaPaoProp = new float[4, 2]
         {
-            {40, 0.3f},
-            {60, 0.5f},
-            {90, 0.7f},
-            {120, 0.9f}
+            {10, 0.3f},
+            {20, 0.5f},
+            {30, 0.7f},
+            {40, 0.9f}
         };
     }
 }
