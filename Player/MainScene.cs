@@ -32,6 +32,7 @@ internal static class MainScene
         GlobeDate.g_YouLiSpriteList.Clear();
         GlobeDate.g_HanBingSpriteList.Clear();
         GlobeDate.g_Bundle = null;
+        GlobeDate.g_ShouWeiQuality = GlobeDate.g_YouLiQuality = GlobeDate.g_HanBingQuality = 0;
 
         GameObject main = Make("PublicObj", null, typeof(PublicObj));
         Canvas = Make("Canvas", null, typeof(RectTransform));
