@@ -110,7 +110,7 @@ internal class Player
         return Engine.roots.ToArray().SelectMany(r => r.Tree());
     }
 
-    static string Path(GameObject go)
+    internal static string Path(GameObject go)
     {
         string path = go.name;
         for (Transform t = go.transform.parent; t != null; t = t.parent) path = t.gameObject.name + "/" + path;

@@ -39,11 +39,7 @@ class Play
     {
         foreach (GameObject root in Engine.roots.ToArray())
             foreach (GameObject go in root.Tree())
-            {
-                string p = go.name;
-                for (Transform t = go.transform.parent; t != null; t = t.parent) p = t.gameObject.name + "/" + p;
-                if (p == path || p.EndsWith("/" + path)) return go;
-            }
+                if (Player.Path(go) == path || Player.Path(go).EndsWith("/" + path)) return go;
         return null;
     }
 
