@@ -91,8 +91,8 @@ internal class Player
                 Frame();
                 return;
             case "click":
-                Button button = AllObjects().Where(go => go.activeInHierarchy && go.GetComponent<Button>() != null)
-                    .Where(go => Path(go) == w[1] || Path(go).EndsWith("/" + w[1])).Select(go => go.GetComponent<Button>()).FirstOrDefault();
+                Button button = AllObjects().Where(go => go.activeInHierarchy && Named(go, w[1]))
+                    .Select(go => go.GetComponent<Button>()).FirstOrDefault(b => b != null);
                 if (button == null) { Engine.Output("no active button " + w[1]); return; }
                 Input.mouseDown = true;
                 Input.overUI = true;
@@ -110,7 +110,14 @@ internal class Player
         return Engine.roots.ToArray().SelectMany(r => r.Tree());
     }
 
-    internal static string Path(GameObject go)
+    // the object's path is NAME or ends in /NAME
+    internal static bool Named(GameObject go, string name)
+    {
+        string path = Path(go);
+        return path == name || path.EndsWith("/" + name);
+    }
+
+    static string Path(GameObject go)
     {
         string path = go.name;
         for (Transform t = go.transform.parent; t != null; t = t.parent) path = t.gameObject.name + "/" + path;

@@ -39,7 +39,7 @@ class Play
     {
         foreach (GameObject root in Engine.roots.ToArray())
             foreach (GameObject go in root.Tree())
-                if (Player.Path(go) == path || Player.Path(go).EndsWith("/" + path)) return go;
+                if (Player.Named(go, path)) return go;
         return null;
     }
 
