@@ -185,7 +185,7 @@ public class JobTests
     }
 
     [Fact]
-    public void EatingMonsterEatsSpritesAndTheCannonSetsThemFree()
+    public void EatingMonsterEatsSpritesButNotGuardiansAndTheCannonSetsThemFree()
     {
         Play g = new Play();
         g.Battle();
@@ -197,9 +197,12 @@ public class JobTests
         g.Frames(1);
         GameObject youLi = GlobeDate.g_YouLiSpriteList.Single();
         youLi.GetComponent<BaseSprite>().Speed = 0;
-        youLi.transform.position = eat.transform.Find("Mouth").position;
+        GameObject guardian = GlobeDate.g_ShouWeiSpriteList.Single();
+        guardian.GetComponent<BaseSprite>().Speed = 0;
+        youLi.transform.position = guardian.transform.position = eat.transform.Find("Mouth").position;
         g.Frames(2);
         Assert.True(youLi == null);
+        Assert.True(guardian != null && GlobeDate.g_ShouWeiSpriteList.Single() == guardian);
         Assert.Empty(GlobeDate.g_YouLiSpriteList);
         Assert.Equal(1, eat.DicHasEat[1]);
 
