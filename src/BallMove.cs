@@ -38,7 +38,7 @@ public class BallMove : BaseSprite
        
             collider.gameObject.GetComponent<MonsterMove>().bloodValue -= Att;
 	    
-            if (collider.gameObject.GetComponent<MonsterMove>().bloodValue <= 0)
+            if (collider.gameObject.GetComponent<MonsterMove>().bloodValue <= 0 && GlobeDate.g_MonsterList.Contains(collider.gameObject))
             {
                 GlobeDate.g_MonsterList.Remove(collider.gameObject);
                 GlobeDate.g_AllHun += 1;

@@ -50,11 +50,11 @@ public class BaseSprite : MonoBehaviour
         // sprite sends this one back to choosing a target.
         if (NowTarget != null)
         {
-            // Turns 1.5 degrees per step, then snaps to face the target once the bearing minus the
-            // current yaw is at most 2.
+            // Turns 1.5 degrees per step, then snaps to face the target once the bearing is within
+            // 2 of the current yaw.
             transform.Rotate(new Vector3(0, 1.5f, 0));
             float Angle = myHelp.GetAngleY(transform.position, NowTarget.transform.position);
-            if (Angle - transform.eulerAngles.y <= 2)
+            if (Mathf.Abs(Angle - transform.eulerAngles.y) <= 2)
             {
                 transform.LookAt(NowTarget.transform.position);
             }
@@ -94,10 +94,10 @@ public class BaseSprite : MonoBehaviour
                 collider.gameObject.GetComponent<MonsterMove>().isFrozen = true;
             }
             
-            if (collider.gameObject.GetComponent<MonsterMove>().bloodValue <= 0)
+            if (collider.gameObject.GetComponent<MonsterMove>().bloodValue <= 0 && GlobeDate.g_MonsterList.Contains(collider.gameObject))
             {
                 // Destroy only takes effect at the end of the frame, so removing the monster from
-                // the list first stops other sprites choosing it in the meantime.
+                // the list first stops other sprites choosing it, or paying for it, in the meantime.
                 GlobeDate.g_MonsterList.Remove(collider.gameObject);
                 GlobeDate.g_AllHun += 1;
                 BattleUI.SetAllHun();
@@ -130,7 +130,7 @@ public class BaseSprite : MonoBehaviour
         // Turns 3 degrees per step, twice the hunting rate.
         transform.Rotate(new Vector3(0, 3, 0));
         float Angle = myHelp.GetAngleY(transform.position, new Vector3(x, 0, z));
-        if (Angle - transform.eulerAngles.y <= 2)
+        if (Mathf.Abs(Angle - transform.eulerAngles.y) <= 2)
         {
             transform.LookAt(new Vector3(x, 0, z));
         }

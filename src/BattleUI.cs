@@ -328,7 +328,7 @@ public class BattleUI : MonoBehaviour
                 // This check repeats the outer one, so it always passes here.
                 if (GlobeDate.g_EMWNeedHun <= GlobeDate.g_AllHun)
                 {
-                    G_BornSprite_3.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = GlobeDate.g_EMWNeedHun.ToString();
+                    G_BornSprite_3.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = Assets.GameData.ElectromagneticWaveData.ElectromagneticWaveFrequency[GlobeDate.g_EMWFrequencyLv, 1].ToString();
                     EMWObj.transform.Find("HunIcon").gameObject.SetActive(false);
                     GlobeDate.g_AllHun -= GlobeDate.g_EMWNeedHun;
                     HadEMW = true;

@@ -123,8 +123,8 @@ public class ClientMain : MonoBehaviour {
     {
         //发送socket数据
         byte[] data = System.Text.Encoding.UTF8.GetBytes(ClientID + ":" + msgText);
-        // Sending is skipped until Start has created the socket.
-        if (client != null)
+        // Sending is skipped until Start has connected the socket.
+        if (client != null && client.Connected)
         {
             client.Send(data);
         }
@@ -143,6 +143,10 @@ public class ClientMain : MonoBehaviour {
         else
         {
             UnityEngine.Debug.Log("注意： 线程为空");
+        }
+        if (client != null)
+        {
+            client.Close();
         }
     }
 }

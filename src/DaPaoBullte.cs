@@ -50,6 +50,7 @@ public class DaPaoBullte : MonoBehaviour {
             {
                 GlobeDate.RemoveEatMonsterList(collider.gameObject);
                 GlobeDate.g_AllHun++;
+                BattleUI.SetAllHun();
                 Destroy(collider.gameObject);
 
                 // Drops appear at the shell's position, restoring the sprites the monster had

@@ -222,7 +222,8 @@ public class MainLogic : MonoBehaviour
                 }
                 else
                 {
-                    StartCoroutine(BoCiInterval());
+                    // 最后一波的怪物已全部生成，不再等下一波
+                    StartCoroutine(GlobeDate.g_NowBoCi < AllBoCi - 1 ? BoCiInterval() : JudgeAllMonsterIsDead());
                 }
 
             }

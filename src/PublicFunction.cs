@@ -69,7 +69,7 @@ public class PublicFunction : MonoBehaviour
                 break;
             case SpriteType.HanBingSprite:
                 go = Resources.Load("Prefabs/Sprites/HanBingSprite") as GameObject;
-                go = myHelp.CloneAndSetParent(go, PublicObj.g_G_YouLiSpriteClone, position, new Quaternion(0, 0, 0, 0), Scale);
+                go = myHelp.CloneAndSetParent(go, PublicObj.g_G_HanBingSpriteClone, position, new Quaternion(0, 0, 0, 0), Scale);
 
                 prop = GlobeDate.GetSpriteProp(GlobeDate.g_HanBingQuality, spriteType);
                 GlobeDate.g_HanBingSpriteList.Add(go);

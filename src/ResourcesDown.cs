@@ -69,7 +69,8 @@ public class ResourcesDown : MonoBehaviour
             yield return 1;
         }
 
-        if (www.isDone)
+        // 下载失败时不保存，不覆盖旧资源
+        if (www.isDone && string.IsNullOrEmpty(www.error))
         {
             //下载保存成功
             Loading = "100%";

@@ -22,7 +22,7 @@ public class TextHint : MonoBehaviour
         if (addTime >= 0.05f)
         {
             alpha -= 5f;
-            gameObject.GetComponent<Text>().color = new Color(255f,237f,0,alpha/255f);
+            gameObject.GetComponent<Text>().color = new Color(255f/255f,237f/255f,0,alpha/255f);
             addTime = 0;
         }
         if (gameObject.transform.localPosition.y > 200)

@@ -37,6 +37,11 @@ public class WarShip : MonoBehaviour
                     this.transform.LookAt(this.EatMonster);
                     step = 2;
                 }
+                else
+                {
+                    // The monster is gone before the ship arrived: it leaves at once.
+                    step = 3;
+                }
                 break;
             case 2:
                 if(Bullte!=null&& EatMonster!=null)
@@ -52,10 +57,10 @@ public class WarShip : MonoBehaviour
                 break;
             case 3:
                 this.transform.LookAt(TargetPosition);
-                // Backs away while facing the target point, and is removed once x passes 22.
+                // Backs away while facing the target point, and is removed once 22 away from it.
                 this.transform.Translate(0,0,-0.1f);
                 GlobeDate.g_HasWarShip = false;
-                if(transform.position.x>22)
+                if(Vector3.Distance(TargetPosition, transform.position)>22)
                 {
                     Destroy(this.gameObject);
                 }

@@ -78,7 +78,7 @@ public class myHelp : MonoBehaviour
         GameObject go = new GameObject();
         go.transform.SetParent(par.transform);
         go.transform.localPosition = new Vector3(0, 0, 0);
-        go.transform.localRotation = new Quaternion(0, 0, 0, 0);
+        go.transform.localRotation = Quaternion.identity;
         go.transform.localScale = new Vector3(1, 1, 1);
         go.name = name;
 
@@ -94,7 +94,7 @@ public class myHelp : MonoBehaviour
     {
         GameObject UI = GameObject.Instantiate(targetUI) as GameObject;
         UI.transform.SetParent(PublicObj.g_G_UIClone.transform);
-        UI.transform.localRotation = new Quaternion(0, 0, 0, 0);
+        UI.transform.localRotation = Quaternion.identity;
         UI.transform.localScale = new Vector3(1, 1, 1);
         UI.transform.localPosition = targetUI.transform.localPosition;
         UI.GetComponent<RectTransform>().offsetMin = new Vector2(0, 0);
@@ -121,7 +121,7 @@ public class myHelp : MonoBehaviour
         }
         else if (b.z == a.z)
         {
-            angle = 90;
+            angle = b.x < a.x ? 270 : 90;
         }
         else
         {

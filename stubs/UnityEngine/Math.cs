@@ -30,7 +30,7 @@ namespace UnityEngine
     {
         public float x, y, z, w;
         public Quaternion(float x, float y, float z, float w) { this.x = x; this.y = y; this.z = z; this.w = w; }
-        internal static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
+        public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } }
 
         // new Quaternion(0, 0, 0, 0) of the scripts counts as no rotation
         internal Quaternion Normal()
@@ -136,6 +136,7 @@ namespace UnityEngine
         public static float Sin(float f) { return (float)Math.Sin(f); }
         public static float Atan(float f) { return (float)Math.Atan(f); }
         public static float Acos(float f) { return (float)Math.Acos(f); }
+        public static float Abs(float f) { return Math.Abs(f); }
     }
 
     public static class Random

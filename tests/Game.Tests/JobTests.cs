@@ -93,6 +93,7 @@ public class JobTests
             foreach (GameObject m in GlobeDate.g_MonsterList.ToArray()) { GlobeDate.g_MonsterList.Remove(m); Object.Destroy(m); }
         }
         Assert.True(Shown(UI + "/Win"));
+        Assert.Equal("15/15", Text(UI + "/StepTxt"));
         Assert.Equal(1, PlayerPrefs.GetInt("GameStep"));
         new Play(firstLaunch: false).Do("wait 1.2");
         Assert.False(Shown(Select + "/1/Lock"));
@@ -182,6 +183,18 @@ public class JobTests
         }
         Assert.True(m.isFrozen);
         Assert.Contains("[Audio] AttackMonster", g.Screen);
+        Assert.Equal(1, PublicObj.g_G_HanBingSpriteClone.transform.childCount);
+
+        // two sprites kill one monster in the same step: one soul
+        g.Do("click YouLi/BtnMain", "click YouLi/BtnBorn");
+        g.Frames(1);
+        BaseSprite youLi = GlobeDate.g_YouLiSpriteList.Single().GetComponent<BaseSprite>();
+        youLi.Speed = 0;
+        m.bloodValue = 1;
+        m.transform.position = youLi.transform.position = ice.transform.position;
+        g.Frames(2);
+        Assert.True(m == null);
+        Assert.Equal("126", Text(UI + "/AllHunNum"));
     }
 
     [Fact]
@@ -242,9 +255,24 @@ public class JobTests
         for (int s = 0; s < 80 && eat != null; s++) g.Do("wait 0.5");
         Assert.True(eat == null);
         g.Frames(2);
-        Assert.Null(Find("WarShip(Clone)"));
+        Assert.True(Shown("WarShip(Clone)"));
         Assert.False(GlobeDate.g_HasWarShip);
         Assert.False(Shown(UI + "/BtnHire"));
+        g.Do("wait 4");
+        Assert.Null(Find("WarShip(Clone)"));
+
+        // the monster dies while the ship is still on its way: the ship leaves all the same
+        GlobeDate.g_NowBoCi = 5;
+        GlobeDate.g_NowSceneObj.GetComponent<MainLogic>().CreateMonster(0);
+        g.Frames(1);
+        GameObject second = GlobeDate.g_EatMonsterList.Single();
+        second.GetComponent<MonsterMove>().bloodValue = 9999;
+        g.Do("click BtnHire", "wait 1");
+        GlobeDate.RemoveEatMonsterList(second);
+        Object.Destroy(second);
+        for (int s = 0; s < 80 && Find("WarShip(Clone)") != null; s++) g.Do("wait 0.5");
+        Assert.Null(Find("WarShip(Clone)"));
+        Assert.False(GlobeDate.g_HasWarShip);
     }
 
     [Fact]

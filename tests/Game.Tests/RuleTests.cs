@@ -50,7 +50,7 @@ public class RuleTests
         Assert.Equal(315, myHelp.GetAngleY(o, new Vector3(-1, 0, 1)), 3);
         Assert.Equal(135, myHelp.GetAngleY(o, new Vector3(1, 0, -1)), 3);
         Assert.Equal(225, myHelp.GetAngleY(o, new Vector3(-1, 0, -1)), 3);
-        Assert.Equal(90, myHelp.GetAngleY(o, new Vector3(-5, 0, 0)), 3);
+        Assert.Equal(270, myHelp.GetAngleY(o, new Vector3(-5, 0, 0)), 3);
 
         GameObject a = new GameObject(), b = new GameObject();
         b.transform.position = new Vector3(0, 0, 2);

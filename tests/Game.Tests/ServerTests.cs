@@ -57,8 +57,15 @@ public class ServerTests
     [Fact]
     public void WithoutTheServerTheGameGoesOn()
     {
+        string bundle = Path.Combine(Application.persistentDataPath, "res.assetbundle");
+        File.WriteAllText(bundle, "saved before");
         Play g = new Play();
         g.Battle();
+        // the download spins a log line each frame until it fails; it then saves nothing over the bundle
+        Func<int> spins = () => g.Screen.Split(new[] { "llllllllll" }, StringSplitOptions.None).Length;
+        for (int i = 0, n = -1; i < 300 && spins() != n; i++) { n = spins(); Thread.Sleep(30); g.Frames(1); }
+        Assert.Equal("saved before", File.ReadAllText(bundle));
+        Assert.DoesNotContain("资源长度为", g.Screen);
         Assert.Contains("+ LogContent/LogTxt(Clone): 连接服务器失败！", g.Screen);
         Assert.Contains("SocketException", g.Screen);
         Assert.Equal("1000/1000", Text("BattleUI(Clone)/HpTxt"));
