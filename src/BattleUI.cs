@@ -643,15 +643,15 @@ public class BattleUI : MonoBehaviour
         //自动机炮等级
         if (GlobeDate.g_daPaoAttNeedHun <= GlobeDate.g_AllHun)
         {
-            int lenth = Assets.GameData.DaPaoData.DaPaoProp.GetLength(0);
+            int length = Assets.GameData.DaPaoData.DaPaoProp.GetLength(0);
             // Cannon attack and fire rate share the DaPaoProp row count as their cap. The cost is
             // a flat g_daPaoAttNeedHun, which this class never raises.
-            if (GlobeDate.g_DaoPaoAttLv < lenth - 1)
+            if (GlobeDate.g_DaPaoAttLv < length - 1)
             {
-                GlobeDate.g_DaoPaoAttLv++;
+                GlobeDate.g_DaPaoAttLv++;
                 //根据等级执行功能
                 GlobeDate.g_AllHun -= GlobeDate.g_daPaoAttNeedHun;
-                if (GlobeDate.g_DaoPaoAttLv >= lenth - 1)
+                if (GlobeDate.g_DaPaoAttLv >= length - 1)
                 {
                     G_AdvanceAtt.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = "Max";
                 }
@@ -674,13 +674,13 @@ public class BattleUI : MonoBehaviour
     {
         if (GlobeDate.g_daPaoAttSpeedNeedHun <= GlobeDate.g_AllHun)
         {
-            int lenth = Assets.GameData.DaPaoData.DaPaoProp.GetLength(0);
-            if (GlobeDate.g_DaoPaoAttSpeedLv < lenth - 1)
+            int length = Assets.GameData.DaPaoData.DaPaoProp.GetLength(0);
+            if (GlobeDate.g_DaPaoAttSpeedLv < length - 1)
             {
-                GlobeDate.g_DaoPaoAttSpeedLv++;
+                GlobeDate.g_DaPaoAttSpeedLv++;
                 //根据等级执行功能
                 GlobeDate.g_AllHun -= GlobeDate.g_daPaoAttSpeedNeedHun;
-                if (GlobeDate.g_DaoPaoAttSpeedLv >= lenth - 1)
+                if (GlobeDate.g_DaPaoAttSpeedLv >= length - 1)
                 {
                     G_AdvanceSpeed.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = "Max";
                 }

@@ -61,7 +61,7 @@ public class ClientMain : MonoBehaviour {
             client.Connect(iep);
             PublicFunction.ObtanixLog("连接服务器成功！");
             //用一个线程，去自动获取连接成功之后 用socket发过来的数据
-            th = new Thread(MainThread);
+            th = new Thread(ReceiveThread);
             // A background thread does not keep the process alive after the game quits.
             th.IsBackground = true;
             th.Start();
@@ -80,7 +80,7 @@ public class ClientMain : MonoBehaviour {
 	}
 
     //用一个线程，去自动获取连接成功之后 用socket发过来的数据
-    void MainThread()
+    void ReceiveThread()
     {
         //定义一个缓冲区 用于获取数据
         byte[] data = new byte[1024];

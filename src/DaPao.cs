@@ -33,7 +33,7 @@ public class DaPao : MonoBehaviour {
 
         // The fire interval is 1.1 minus the table value for the speed level, which starts at 1;
         // for example 0.3 gives one shot per 0.8 seconds.
-        float attSpeed = 1.1f - Assets.GameData.DaPaoData.DaPaoProp[GlobeDate.g_DaoPaoAttSpeedLv - 1, 1];
+        float attSpeed = 1.1f - Assets.GameData.DaPaoData.DaPaoProp[GlobeDate.g_DaPaoAttSpeedLv - 1, 1];
         if (attInterval >= attSpeed)
         {
             attInterval = 0f;

@@ -17,7 +17,7 @@ public class DaPaoBullte : MonoBehaviour {
         transform.LookAt(target);
         // Damage comes from column 0 of the cannon table at the current attack level, which starts
         // at 1.
-        Att = Assets.GameData.DaPaoData.DaPaoProp[GlobeDate.g_DaoPaoAttLv - 1, 0];
+        Att = Assets.GameData.DaPaoData.DaPaoProp[GlobeDate.g_DaPaoAttLv - 1, 0];
         speed = 3.2f;
 
     }

@@ -7,7 +7,7 @@ using Assets.Script;
 /// </summary>
 public class EatMonster : MonsterMove {
     int randAngle;
-    int randMonster;
+    int randSprite;
     GameObject NowTarget;
     float startTime;
     float x;
@@ -35,12 +35,12 @@ public class EatMonster : MonsterMove {
        
         if (GlobeDate.g_YouLiSpriteList.Count > 0)
         {
-            randMonster = Random.Range(0, GlobeDate.g_YouLiSpriteList.Count);
-            NowTarget = GlobeDate.g_YouLiSpriteList[randMonster];
+            randSprite = Random.Range(0, GlobeDate.g_YouLiSpriteList.Count);
+            NowTarget = GlobeDate.g_YouLiSpriteList[randSprite];
         }else if (GlobeDate.g_HanBingSpriteList.Count > 0)
         {
-            randMonster = Random.Range(0, GlobeDate.g_HanBingSpriteList.Count);
-            NowTarget = GlobeDate.g_HanBingSpriteList[randMonster];
+            randSprite = Random.Range(0, GlobeDate.g_HanBingSpriteList.Count);
+            NowTarget = GlobeDate.g_HanBingSpriteList[randSprite];
         }
     }
 
@@ -66,13 +66,13 @@ public class EatMonster : MonsterMove {
             // the old one is eaten.
             if (GlobeDate.g_YouLiSpriteList.Count > 0)
             {
-                randMonster = Random.Range(0, GlobeDate.g_YouLiSpriteList.Count);
-                NowTarget = GlobeDate.g_YouLiSpriteList[randMonster];
+                randSprite = Random.Range(0, GlobeDate.g_YouLiSpriteList.Count);
+                NowTarget = GlobeDate.g_YouLiSpriteList[randSprite];
             }
             else if (GlobeDate.g_HanBingSpriteList.Count > 0)
             {
-                randMonster = Random.Range(0, GlobeDate.g_HanBingSpriteList.Count);
-                NowTarget = GlobeDate.g_HanBingSpriteList[randMonster];
+                randSprite = Random.Range(0, GlobeDate.g_HanBingSpriteList.Count);
+                NowTarget = GlobeDate.g_HanBingSpriteList[randSprite];
             }
             else
             {

@@ -99,8 +99,8 @@ public class GlobeDate : MonoBehaviour {
     public static int g_EMWAttLv;
     public static int g_EMWFrequencyLv;
     //大炮等级
-    public static int g_DaoPaoAttLv;
-    public static int g_DaoPaoAttSpeedLv;
+    public static int g_DaPaoAttLv;
+    public static int g_DaPaoAttSpeedLv;
 
     public static GameObject g_Bundle;
 
@@ -248,9 +248,9 @@ public class GlobeDate : MonoBehaviour {
     //弹窗提示
     public static void ShowTextHint(string content)
     {
-        GameObject gameOverUIReources = Resources.Load("Prefabs/TextHint") as GameObject;
+        GameObject textHintResources = Resources.Load("Prefabs/TextHint") as GameObject;
         // The hint appears 93 units above the centre of the UI root.
-        GameObject obj = myHelp.CloneAndSetParent(gameOverUIReources, PublicObj.g_G_UIClone, new Vector3(0, 93, 0), new Quaternion(0, 0, 0, 0), new Vector3(1, 1, 1));
+        GameObject obj = myHelp.CloneAndSetParent(textHintResources, PublicObj.g_G_UIClone, new Vector3(0, 93, 0), new Quaternion(0, 0, 0, 0), new Vector3(1, 1, 1));
         obj.GetComponent<Text>().text = content;
     }
 }

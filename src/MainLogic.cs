@@ -21,7 +21,7 @@ public class MainLogic : MonoBehaviour
     }
 
     private GameObject obj;
-    private int a;
+    private int bornAngle;
     private int BoCi;
     private int AllBoCi;
     private int NowGroupIndex;
@@ -33,8 +33,8 @@ public class MainLogic : MonoBehaviour
         GlobeDate.g_Direction = 1;
 
         //攻防速度初始值为1级
-        GlobeDate.g_DaoPaoAttLv = 1;
-        GlobeDate.g_DaoPaoAttSpeedLv = 1;
+        GlobeDate.g_DaPaoAttLv = 1;
+        GlobeDate.g_DaPaoAttSpeedLv = 1;
         GlobeDate.g_NowBoCi = 0;
 
         GlobeDate.g_EMWAttLv = 0;
@@ -158,8 +158,8 @@ public class MainLogic : MonoBehaviour
             obj = myHelp.CloneAndSetParent(obj, G_MonsterClone);
             obj.name = str;
 
-            a = Random.Range(0, 360);
-            obj.transform.position = new Vector3(130 * Mathf.Cos(a * Mathf.PI / 180), 0, 80 * Mathf.Sin(a * Mathf.PI / 180));
+            bornAngle = Random.Range(0, 360);
+            obj.transform.position = new Vector3(130 * Mathf.Cos(bornAngle * Mathf.PI / 180), 0, 80 * Mathf.Sin(bornAngle * Mathf.PI / 180));
             obj.transform.LookAt(G_Earth.transform.position);
             if (obj.GetComponent<MonsterMove>().G_MonsterType == MonsterMove.MonsterType.Common)
             {

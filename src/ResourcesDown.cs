@@ -49,7 +49,7 @@ public class ResourcesDown : MonoBehaviour
         url = Uri.EscapeUriString(url);
 
         string Loading = string.Empty;
-        bool b = false;
+        bool isSaved = false;
 
         WWW www = new WWW(url + name);
         if (www.error != null)
@@ -64,7 +64,7 @@ public class ResourcesDown : MonoBehaviour
             Debug.Log("llllllllll");
             if (Finish != null)
             {
-                Finish(b, Loading);
+                Finish(isSaved, Loading);
             }
             yield return 1;
         }
@@ -77,10 +77,10 @@ public class ResourcesDown : MonoBehaviour
             byte[] bytes = www.bytes;
             string path = string.Empty;
             path = Application.persistentDataPath;
-            b = SaveAssets(path, name, bytes);
+            isSaved = SaveAssets(path, name, bytes);
             if (Finish != null)
             {
-                Finish(b, Loading);
+                Finish(isSaved, Loading);
             }
         }
     }
@@ -150,12 +150,12 @@ public class ResourcesDown : MonoBehaviour
 
         if (ab != null)
         {
-            GameObject prefabTeception = ab.LoadAsset<GameObject>("AdvertisingResources");
-            if (prefabTeception != null)
+            GameObject advertisingPrefab = ab.LoadAsset<GameObject>("AdvertisingResources");
+            if (advertisingPrefab != null)
             {
-                PublicFunction.ObtanixLog("prefab的名称为：  " + prefabTeception.name);
+                PublicFunction.ObtanixLog("prefab的名称为：  " + advertisingPrefab.name);
 
-                GlobeDate.g_Bundle = prefabTeception;
+                GlobeDate.g_Bundle = advertisingPrefab;
             }
             else
             {

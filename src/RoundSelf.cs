@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class RoundSelf : MonoBehaviour
 {
-    private float angel;
+    private float angle;
 
     // Use this for initialization
     void Start()
@@ -13,7 +13,7 @@ public class RoundSelf : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        angel += 0.5f;
-        transform.eulerAngles = new Vector3(transform.eulerAngles.x, transform.eulerAngles.y, angel);
+        angle += 0.5f;
+        transform.eulerAngles = new Vector3(transform.eulerAngles.x, transform.eulerAngles.y, angle);
     }
 }

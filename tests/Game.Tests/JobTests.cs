@@ -232,7 +232,7 @@ public class JobTests
         Assert.Equal("121", Text(UI + "/AllHunNum"));
         Assert.Equal("Max", Text("DaPao/BtnBorn/HunIcon/NeedHunNum"));
         Assert.Equal("Max", Text("DaPao/BtnAdvance/HunIcon/NeedHunNum"));
-        Assert.Equal(3, GlobeDate.g_DaoPaoAttLv);
+        Assert.Equal(3, GlobeDate.g_DaPaoAttLv);
     }
 
     [Fact]
