@@ -66,7 +66,7 @@ public class ClientMain : MonoBehaviour {
             th.IsBackground = true;
             th.Start();
         }
-        catch (Exception e)
+        catch (Exception)
         {
             PublicFunction.ObtanixLog("连接服务器失败！");
             // The failure is logged and rethrown, so no reader thread is started.

@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine.UI;
 using UnityEngine.EventSystems;
-using UnityEngine;
-using System.Collections;
 using Assets.Script;
 using Assets.GameData;
 
@@ -125,8 +123,7 @@ public class MainLogic : MonoBehaviour
                     //清除选中状态
                     if (SystemConfig.NowPlatform == PLATFORM.PHONE)
                     {
-                        List<GameObject> Buttons = new List<GameObject>();
-                        Buttons = GlobeDate.g_BattleUI.GetComponent<BattleUI>().ListMainLeftBtn; ;
+                        List<GameObject> Buttons = GlobeDate.g_BattleUI.GetComponent<BattleUI>().ListMainLeftBtn;
                         for (int j = 0; j < Buttons.Count; j++)
                         {
                             Buttons[j].transform.GetChild(1).gameObject.SetActive(false);

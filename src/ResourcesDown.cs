@@ -75,8 +75,7 @@ public class ResourcesDown : MonoBehaviour
             //下载保存成功
             Loading = "100%";
             byte[] bytes = www.bytes;
-            string path = string.Empty;
-            path = Application.persistentDataPath;
+            string path = Application.persistentDataPath;
             isSaved = SaveAssets(path, name, bytes);
             if (Finish != null)
             {

@@ -33,15 +33,14 @@ public class myHelp : MonoBehaviour
     /// <summary>
     /// 分割字符串
     /// </summary>
-    /// <param name="x">分割字符</param>
-    /// <param name="y">字符个数</param>
-    /// <param name="z">取得位置</param>
+    /// <param name="source">分割字符</param>
+    /// <param name="count">字符个数</param>
+    /// <param name="index">取得位置</param>
     /// <returns></returns>
-    public static string SplitString(string x, int y, int z)
+    public static string SplitString(string source, int count, int index)
     {
-        string[] str = new string[y];
-        str = x.Split('_');
-        return str[z];
+        string[] str = source.Split('_');
+        return str[index];
     }
 
     /// <summary>
