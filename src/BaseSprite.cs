@@ -31,7 +31,7 @@ public class BaseSprite : MonoBehaviour
         startAngle = UnityEngine.Random.Range(0, 360);
         // Faces a random point on a radius-10 circle round the origin so spawns spread out. For
         // example, 90 degrees looks toward (0, 0, 10).
-        transform.LookAt(new Vector3(10 * Mathf.Cos(startAngle * 3.1415926f / 180), 0, 10 * Mathf.Sin(startAngle * 3.1415926f / 180)));
+        transform.LookAt(new Vector3(10 * Mathf.Cos(startAngle * Mathf.PI / 180), 0, 10 * Mathf.Sin(startAngle * Mathf.PI / 180)));
 
         if (GlobeDate.g_MonsterList.Count > 0)
         {
