@@ -356,8 +356,8 @@ public class BattleUI : MonoBehaviour
             {
                 return;
             }
-            // This handler never subtracts soul itself. Whether CreateSprite charges for the build
-            // is not visible from here.
+            // This handler never subtracts soul itself: CreateSprite charges g_shouWeiNeedHun for a
+            // build (BornStyle 0).
             PublicFunction.CreateSprite(Assets.Script.SpriteType.ShouWeiSprite, new Vector3(0, 0, 0), new Vector3(10, 10, 10), 0);
             // The count is read again after creation so the label switches to "Max" as soon as the
             // third guardian exists.
@@ -417,8 +417,8 @@ public class BattleUI : MonoBehaviour
                     }
 
                 }
-                // Only sprites already in the list are upgraded in place. The stored quality is
-                // what later-built sprites would presumably read.
+                // Only sprites already in the list are upgraded in place. Sprites built later read
+                // the stored quality.
                 GlobeDate.g_ShouWeiQuality++;
                 GlobeDate.g_AllHun -= nowProp.AdvanceNeed;
                 if (GlobeDate.g_ShouWeiQuality >= 2)
@@ -741,9 +741,8 @@ public class BattleUI : MonoBehaviour
         //电磁波    
         GlobeDate.g_EMWNeedHun = 15;
         EMWObj.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = GlobeDate.g_EMWNeedHun.ToString();
-        // The arguments to GetElectromagneticWaveProp here are (0,1,0) and (1,1,0). Judging from
-        // the Earth call, the first argument selects frequency or attack, and the last is the
-        // level.
+        // GetElectromagneticWaveProp(type, style, level): type 0 reads the attack table and 1 the
+        // frequency table; style is not read.
         G_BornSprite_3.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = GlobeDate.GetElectromagneticWaveProp(0, 1, 0).AdvanceNeed.ToString();
         G_AdvanceSprite_3.transform.Find("HunIcon").GetChild(0).GetComponent<Text>().text = GlobeDate.GetElectromagneticWaveProp(1, 1, 0).AdvanceNeed.ToString();
 
