@@ -7,7 +7,7 @@ public class myHelp : MonoBehaviour
     /// </summary>
     public static GameObject CloneAndSetParent(GameObject CloneTarget, GameObject parent, Vector3 position, Quaternion Q, Vector3 scale)
     {
-        GameObject targetObj = GameObject.Instantiate(CloneTarget, position, Q) as GameObject;
+        GameObject targetObj = GameObject.Instantiate(CloneTarget, position, Q);
         targetObj.transform.SetParent(parent.transform);
         targetObj.transform.localPosition = position;
         targetObj.transform.localRotation = Q;
@@ -22,7 +22,7 @@ public class myHelp : MonoBehaviour
     {
         Vector3 scale = CloneTarget.transform.localScale;
         Quaternion Q = CloneTarget.transform.localRotation;
-        GameObject targetObj = GameObject.Instantiate(CloneTarget) as GameObject;
+        GameObject targetObj = GameObject.Instantiate(CloneTarget);
         targetObj.transform.SetParent(parent.transform);
         targetObj.transform.localPosition = new Vector3(0, 0, 0);
         targetObj.transform.localRotation = Q;
@@ -91,7 +91,7 @@ public class myHelp : MonoBehaviour
     /// <returns></returns>
     public static GameObject CreateUI(GameObject targetUI)
     {
-        GameObject UI = GameObject.Instantiate(targetUI) as GameObject;
+        GameObject UI = GameObject.Instantiate(targetUI);
         UI.transform.SetParent(PublicObj.g_G_UIClone.transform);
         UI.transform.localRotation = Quaternion.identity;
         UI.transform.localScale = new Vector3(1, 1, 1);
