@@ -187,7 +187,7 @@ public class BattleUI : MonoBehaviour
             G_AdvanceSprite_1.gameObject.SetActive(true);
             G_BornSprite_2.gameObject.SetActive(true);
             G_AdvanceSprite_2.gameObject.SetActive(true);
-            // On Android the wave emitter's main build button is hidden, and so is its cost icon.
+            // On a phone the wave emitter's main build button is hidden, and so is its cost icon.
             G_BtnCreate_3.gameObject.SetActive(false);
             G_AdvanceAtt.gameObject.SetActive(true);
             G_AdvanceSpeed.gameObject.SetActive(true);
