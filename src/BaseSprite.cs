@@ -50,11 +50,11 @@ public class BaseSprite : MonoBehaviour
         // sprite sends this one back to choosing a target.
         if (NowTarget != null)
         {
-            // Turns 1.5 degrees per step, then snaps to face the target once the bearing is within
-            // 2 of the current yaw.
+            // Turns 1.5 degrees per step, then snaps to face the target once the bearing minus the
+            // current yaw is at most 2.
             transform.Rotate(new Vector3(0, 1.5f, 0));
             float Angle = myHelp.GetAngleY(transform.position, NowTarget.transform.position);
-            if (Mathf.Abs(Angle - transform.eulerAngles.y) <= 2)
+            if (Angle - transform.eulerAngles.y <= 2)
             {
                 transform.LookAt(NowTarget.transform.position);
             }
@@ -130,7 +130,7 @@ public class BaseSprite : MonoBehaviour
         // Turns 3 degrees per step, twice the hunting rate.
         transform.Rotate(new Vector3(0, 3, 0));
         float Angle = myHelp.GetAngleY(transform.position, new Vector3(x, 0, z));
-        if (Mathf.Abs(Angle - transform.eulerAngles.y) <= 2)
+        if (Angle - transform.eulerAngles.y <= 2)
         {
             transform.LookAt(new Vector3(x, 0, z));
         }

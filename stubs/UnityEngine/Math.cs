@@ -136,7 +136,6 @@ namespace UnityEngine
         public static float Sin(float f) { return (float)Math.Sin(f); }
         public static float Atan(float f) { return (float)Math.Atan(f); }
         public static float Acos(float f) { return (float)Math.Acos(f); }
-        public static float Abs(float f) { return Math.Abs(f); }
     }
 
     public static class Random
